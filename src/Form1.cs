@@ -487,6 +487,7 @@ namespace CanLine1_Sample_CAN_CSharp
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Error,
                     MessageBoxDefaultButton.Button1);
+                return;
             }
 
             //--   定期送信有効化   --
@@ -536,9 +537,9 @@ namespace CanLine1_Sample_CAN_CSharp
         }
 
         /// <summary>
-        /// Returns false, with def left at 0, for null, empty, or any character that is not 0-9,
-        /// a-f or A-F. Only a string of hex digits reaches Convert.ToUInt32. For example, "1FF"
-        /// gives 511 and "1G" gives false.
+        /// Returns false, with def left at 0, for null, empty, any character that is not 0-9,
+        /// a-f or A-F, or a value above FFFFFFFF. Only a string of hex digits reaches
+        /// uint.TryParse. For example, "1FF" gives 511 and "1G" gives false.
         /// </summary>
         private bool UInt32TryParseHex(string value, out uint def)
         {
@@ -558,8 +559,7 @@ namespace CanLine1_Sample_CAN_CSharp
                 }
             }
 
-            def = Convert.ToUInt32(value.Trim(), 16);
-            return true;
+            return uint.TryParse(value.Trim(), System.Globalization.NumberStyles.AllowHexSpecifier, null, out def);
         }
     }
 }

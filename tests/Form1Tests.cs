@@ -159,7 +159,7 @@ namespace CanSample.Tests
         }
 
         [Fact]
-        public void PeriodicSendRepeatsUntilStopped()
+        public void PeriodicSendRepeatsUntilStoppedAndAFailedBoxSetupDoesNotRestartIt()
         {
             Click(Run);
             Get<ComboBox>("cmbCycTx_Ch").SelectedIndex = 1;
@@ -171,6 +171,8 @@ namespace CanSample.Tests
             Assert.Equal("CAN1", Text("txbRx_Ch"));
 
             Click(CycStop);
+            Set("txbCycTx_DLC", "9");
+            Assert.True(ClickExpectingMessage(CycStart));
             string tx = Text("txbTxCount"), rx = Text("txbRxCount");
             Pump(500);
             Assert.Equal(tx, Text("txbTxCount"));
@@ -238,6 +240,17 @@ namespace CanSample.Tests
             Assert.True(ClickExpectingMessage(Run));
             Assert.Equal("オフバス", Text("txbCan1Status"));
             Assert.Equal("オフバス", Text("txbCan2Status"));
+        }
+
+        [Fact]
+        public void FilterIdBeyondThirtyTwoBitsDoesNotStopRun()
+        {
+            Get<CheckBox>("chkCAN1_Filter").Checked = true;
+            Set("txbCAN1_IdFrom", "123456789");
+
+            Click(Run);
+            Assert.Equal("オンバス", Text("txbCan1Status"));
+            Assert.Equal("オンバス", Text("txbCan2Status"));
         }
 
         [Fact]
